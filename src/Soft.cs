@@ -16,6 +16,10 @@ namespace BraneTro.Model
             set { Set(ref _id, value); }
         }
 
+        /// <summary>
+        /// Selection state is kept on the entry itself, so bound lists see a change without any
+        /// separate selection set.
+        /// </summary>
         private bool _isSelected;
         public bool IsSelected
         {
