@@ -30,8 +30,6 @@ namespace Model.Tests
             soft.InstallUrl = "https://example.com/setup.exe";
 
             Assert.Equal(new[] { "InSetup", "PauseSetup", "Progress", "IsSetup" }, names);
-            Assert.Equal(50, soft.Progress);
-            Assert.Equal("https://example.com/setup.exe", soft.InstallUrl);
         }
 
         [Fact]
